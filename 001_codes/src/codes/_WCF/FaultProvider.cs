@@ -1,0 +1,12 @@
+using System.ServiceModel;
+
+namespace GenericFramework.WCF
+{
+    /// <summary>
+    /// Return fault used in application.
+    /// </summary>
+    public interface IFaultProvider
+    {
+        FaultException GetUnknownFaultException();
+    }
+}
