@@ -36,7 +36,7 @@ namespace GenericFramework
         /// <param name="serialized">The serialized string</param>
         public static T ReadFromString<T>(string serialized)
         {
-            using (var stream = new MemoryStream(Encoding.Default.GetBytes(serialized)))
+            using (var stream = new MemoryStream(Encoding.GetEncoding("iso-8859-1").GetBytes(serialized)))
             {
                 return ReadFromStream<T>(stream);
             }
@@ -67,7 +67,7 @@ namespace GenericFramework
             using( var stream = new MemoryStream() )
             {
                 WriteToStream(stream, graph);
-                return Encoding.Default.GetString(stream.ToArray());
+                return Encoding.GetEncoding("iso-8859-1").GetString(stream.ToArray());
             }                       
         }
 
