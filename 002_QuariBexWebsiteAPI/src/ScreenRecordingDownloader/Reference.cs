@@ -599,10 +599,8 @@ namespace QuariBex.Website.API {
         }
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="SystemSetting", Namespace="http://quaribex.com/")]
-    public class SystemSetting {
+    public partial class SystemSetting {
         
         private int userIdField;
         

@@ -302,31 +302,6 @@ namespace QuariBex.Website.API {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9037.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.quaribex.net/api")]
-    public enum UserAccessLevel {
-        
-        /// <remarks/>
-        UNUSED,
-        
-        /// <remarks/>
-        INTERACTIVE_ONLY_USER,
-        
-        /// <remarks/>
-        INTERACTIVE_USER,
-        
-        /// <remarks/>
-        REGISTRATOR_USER,
-        
-        /// <remarks/>
-        OPERATOR_USER,
-        
-        /// <remarks/>
-        ADMINISTRATOR_USER,
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9037.0")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.quaribex.net/api")]
     public enum NODE_STATUS {
         
         /// <remarks/>
@@ -2593,25 +2568,6 @@ namespace QuariBex.Website.API {
                 this.favoriteReportNameField = value;
             }
         }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9037.0")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.quaribex.net/api")]
-    public enum IssueState {
-        
-        /// <remarks/>
-        ACTIVE,
-        
-        /// <remarks/>
-        RESOLVED,
-        
-        /// <remarks/>
-        NOT_PLANNED,
-        
-        /// <remarks/>
-        DUPLICATE,
     }
     
     /// <remarks/>
