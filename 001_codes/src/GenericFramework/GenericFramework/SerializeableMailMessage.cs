@@ -55,7 +55,7 @@ namespace GenericFramework
             public T Restore<T>(Func<Stream, ContentType, T> create) where T : AttachmentBase
             {
                 T part = create(new MemoryStream(Content), new ContentType(ContentType));
-                part.ContentId = ContentId;
+                if (ContentId != null) part.ContentId = ContentId;
                 part.TransferEncoding = TransferEncoding;
                 return part;
             }
