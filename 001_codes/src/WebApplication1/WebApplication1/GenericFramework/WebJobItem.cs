@@ -13,6 +13,7 @@ namespace GenericFramework.WebJobs
     {
         private readonly Action<string> _jobStarted;
         private readonly Action<string> _jobStopped;
+        private DateTime _scheduled;
 
         public WebJobItem(Action<string> jobStarted, Action<string> jobStopped)
         {
@@ -58,23 +59,26 @@ namespace GenericFramework.WebJobs
             }
 
             DateTime now = DateTime.Now;
+            // a timer may fire a little early: count from the occurrence it was set for
+            DateTime from = now > _scheduled ? now : _scheduled;
             DateTime next;
             switch (RepeatInterval)
             {
                 case WebJobRepeatInterval.Day:
-                    next = now.Date + At;
-                    if (next <= now) next = next.AddDays(1);
+                    next = from.Date + At;
+                    if (next <= from) next = next.AddDays(1);
                     break;
                 case WebJobRepeatInterval.Month:
-                    var startOfMonth = new DateTime(now.Year, now.Month, 1);
+                    var startOfMonth = new DateTime(from.Year, from.Month, 1);
                     next = startOfMonth + At;
-                    if (next <= now) next = startOfMonth.AddMonths(1) + At;
+                    if (next <= from) next = startOfMonth.AddMonths(1) + At;
                     break;
                 default:
-                    next = now.Date.AddDays(-(((int)now.DayOfWeek - (int)RepeatInterval + 7) % 7)) + At;
-                    if (next <= now) next = next.AddDays(7);
+                    next = from.Date.AddDays(-(((int)from.DayOfWeek - (int)RepeatInterval + 7) % 7)) + At;
+                    if (next <= from) next = next.AddDays(7);
                     break;
             }
+            _scheduled = next;
             return next - now;
         }
     }
