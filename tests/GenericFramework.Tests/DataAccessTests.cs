@@ -25,6 +25,9 @@ namespace GenericFramework.Tests
         [AdaptData("@customer", SqlDbType.NVarChar, ParameterDirection.Input, 50)] public string Customer;
         [AdaptData(SqlDbType.Decimal, ParameterDirection.Input)] public decimal Amount { get; set; }
         [AdaptData("@Lines", SqlDbType.Structured)] public DataTable Lines;
+        [AdaptData("@orderedAt", SqlDbType.DateTime)] public DateTime OrderedAt = new DateTime(2026, 12, 10, 8, 30, 0);
+        [AdaptData("@urgent", SqlDbType.Bit)] public bool Urgent = true;
+        [AdaptData("@comment", SqlDbType.NVarChar)] public string Comment = new string('x', 5000);
         [AdaptData("@orderId", SqlDbType.Int, ParameterDirection.Output)] public int OrderId;
         [AdaptData("@grade", SqlDbType.TinyInt, ParameterDirection.Output)] public Grade Grade;
         [AdaptData("@note", SqlDbType.NVarChar, ParameterDirection.Output)] public string Note = "unset";
@@ -74,7 +77,8 @@ namespace GenericFramework.Tests
             server.AddProcedure("SaveOrder", call =>
             {
                 var lines = (DataTable)call.Parameters["@Lines"];
-                call.OnCommit(() => orders.Add(new object[] { orders.Count + 1, call.Parameters["@customer"], call.Parameters["@Amount"], lines.Rows.Count }));
+                call.OnCommit(() => orders.Add(new object[] { orders.Count + 1, call.Parameters["@customer"], call.Parameters["@Amount"], lines.Rows.Count,
+                    Get(call, "@orderedAt"), Get(call, "@urgent"), (Get(call, "@comment") as string)?.Length }));
                 call.Parameters["@orderId"] = 41 + lines.Rows.Count;
                 call.Parameters["@grade"] = (byte)3;
                 call.Parameters["@note"] = DBNull.Value;
@@ -99,6 +103,8 @@ namespace GenericFramework.Tests
             });
         }
 
+        private static object Get(ProcedureCall call, string name) => call.Parameters.TryGetValue(name, out object value) ? value : null;
+
         private string ConnectionString => "Data Source=127.0.0.1," + server.Port + ";User ID=sa;Password=stand-in";
 
         public void Dispose() => server.Dispose();
@@ -117,7 +123,7 @@ namespace GenericFramework.Tests
             Assert.Equal(44, save.OrderId);
             Assert.Equal(Grade.Gold, save.Grade);
             Assert.Null(save.Note);
-            Assert.Equal(new object[] { 1, "ACME", 12.5m, 3 }, orders.Single());
+            Assert.Equal(new object[] { 1, "ACME", 12.5m, 3, new DateTime(2026, 12, 10, 8, 30, 0), true, 5000 }, orders.Single());
 
             var count = new CountOrders();
             Assert.Equal(0, count.Execute());
