@@ -138,7 +138,7 @@ namespace GenericFramework.Tests
             Assert.Empty(list.GetDataRows(1));
 
             var reader = new ReadOrders(int.MaxValue);
-            reader.Execute();
+            Assert.Equal(0, reader.Execute());
             Assert.Equal(new[] { "ACME", "Globex" }, reader.Customers);
         }
 

@@ -124,6 +124,31 @@ namespace GenericFramework.Tests
             WaitForEmptyQueue();
         }
 
+        private class ShortResend : EmailUtils
+        {
+            public static long Period { set { EmailResendPeriodInMiliseconds = value; } }
+        }
+
+        [Fact]
+        public void AFailedMailIsResentAfterTheResendPeriod()
+        {
+            ShortResend.Period = 1000;
+            try
+            {
+                Initialize();
+                EmailUtils.CreateWithBody("retry", "Retry").Send(new MailAddress("fred@quaribex.example"));
+                Thread.Sleep(300);
+                Assert.Single(Directory.GetFiles(queue));
+                StartServer();
+                Assert.Contains("Subject: [QB] Retry", WaitForMail());
+                WaitForEmptyQueue();
+            }
+            finally
+            {
+                ShortResend.Period = 300000;
+            }
+        }
+
         [Fact]
         public void AnIgnoredSmtpErrorDropsTheMail()
         {
