@@ -25,13 +25,18 @@ namespace GenericFramework.Tests
         [AdaptData("@customer", SqlDbType.NVarChar, ParameterDirection.Input, 50)] public string Customer;
         [AdaptData(SqlDbType.Decimal, ParameterDirection.Input)] public decimal Amount { get; set; }
         [AdaptData("@Lines", SqlDbType.Structured)] public DataTable Lines;
+        [AdaptData("@Pairs", SqlDbType.Structured)] public DataTable Pairs;
         [AdaptData("@orderedAt", SqlDbType.DateTime)] public DateTime OrderedAt = new DateTime(2026, 12, 10, 8, 30, 0);
         [AdaptData("@urgent", SqlDbType.Bit)] public bool Urgent = true;
         [AdaptData("@comment", SqlDbType.NVarChar)] public string Comment = new string('x', 5000);
         [AdaptData("@orderId", SqlDbType.Int, ParameterDirection.Output)] public int OrderId;
         [AdaptData("@grade", SqlDbType.TinyInt, ParameterDirection.Output)] public Grade Grade;
         [AdaptData("@note", SqlDbType.NVarChar, ParameterDirection.Output)] public string Note = "unset";
-        public SaveOrder(IEnumerable<int> lines) { Lines = CreateIdTableFromIntList(lines); }
+        public SaveOrder(IEnumerable<int> lines)
+        {
+            Lines = CreateIdTableFromIntList(lines);
+            Pairs = CreateIntIdTableType(lines, id => new KeyValuePair<int, int>(id, id * 10));
+        }
     }
 
     public class CountOrders : ExecuteScalar
@@ -78,7 +83,8 @@ namespace GenericFramework.Tests
             {
                 var lines = (DataTable)call.Parameters["@Lines"];
                 call.OnCommit(() => orders.Add(new object[] { orders.Count + 1, call.Parameters["@customer"], call.Parameters["@Amount"], lines.Rows.Count,
-                    Get(call, "@orderedAt"), Get(call, "@urgent"), (Get(call, "@comment") as string)?.Length }));
+                    Get(call, "@orderedAt"), Get(call, "@urgent"), (Get(call, "@comment") as string)?.Length,
+                    (Get(call, "@Pairs") as DataTable)?.Rows.Cast<DataRow>().Select(row => row[0] + "=" + row[1]).LastOrDefault() }));
                 call.Parameters["@orderId"] = 41 + lines.Rows.Count;
                 call.Parameters["@grade"] = (byte)3;
                 call.Parameters["@note"] = DBNull.Value;
@@ -123,7 +129,7 @@ namespace GenericFramework.Tests
             Assert.Equal(44, save.OrderId);
             Assert.Equal(Grade.Gold, save.Grade);
             Assert.Null(save.Note);
-            Assert.Equal(new object[] { 1, "ACME", 12.5m, 3, new DateTime(2026, 12, 10, 8, 30, 0), true, 5000 }, orders.Single());
+            Assert.Equal(new object[] { 1, "ACME", 12.5m, 3, new DateTime(2026, 12, 10, 8, 30, 0), true, 5000, "9=90" }, orders.Single());
 
             var count = new CountOrders();
             Assert.Equal(0, count.Execute());
