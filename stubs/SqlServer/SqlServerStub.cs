@@ -350,20 +350,14 @@ namespace SqlServerStandIn
             var info = new TypeInfo { Type = Byte() };
             switch (info.Type)
             {
-                case 0x26: case 0x68: case 0x6F: case 0x6D: case 0x24:
+                case 0x26: case 0x68: case 0x6F:
                     info.Length = Byte();
                     break;
                 case 0x6A: case 0x6C:
                     info.Length = Byte(); info.Precision = Byte(); info.Scale = Byte();
                     break;
-                case 0x2A:
-                    info.Scale = Byte();
-                    break;
-                case 0xE7: case 0xEF: case 0xA7: case 0xAF:
+                case 0xE7: case 0xEF:
                     info.Length = UShort(); Position += 5;
-                    break;
-                case 0xA5: case 0xAD:
-                    info.Length = UShort();
                     break;
                 case 0xF3:
                     String(Byte()); String(Byte()); String(Byte());
@@ -392,11 +386,9 @@ namespace SqlServerStandIn
         {
             switch (type.Type)
             {
-                case 0xE7: case 0xEF: case 0xA7: case 0xAF: case 0xA5: case 0xAD:
+                case 0xE7: case 0xEF:
                     byte[] bytes = type.Length == 0xFFFF ? Plp() : VarBytes();
-                    if (bytes == null) return DBNull.Value;
-                    if (type.Type == 0xA5 || type.Type == 0xAD) return bytes;
-                    return type.Type == 0xE7 || type.Type == 0xEF ? Encoding.Unicode.GetString(bytes) : Encoding.GetEncoding(28591).GetString(bytes);
+                    return bytes == null ? (object)DBNull.Value : Encoding.Unicode.GetString(bytes);
                 case 0xF3:
                     var table = new DataTable();
                     for (int i = 0; i < type.Columns.Count; i++) table.Columns.Add("Column" + i, typeof(object));
@@ -405,8 +397,6 @@ namespace SqlServerStandIn
                         table.Rows.Add(type.Columns.Select(column => Value(column)).ToArray());
                     }
                     return table;
-                case 0x2A:
-                    throw new NotSupportedException("datetime2");
             }
             int length = Byte();
             if (length == 0) return DBNull.Value;
@@ -416,12 +406,7 @@ namespace SqlServerStandIn
                     return length == 1 ? Byte() : length == 2 ? (short)UShort() : length == 4 ? Int() : (object)Long();
                 case 0x68:
                     return Byte() != 0;
-                case 0x6D:
-                    return length == 4 ? BitConverter.ToSingle(Bytes(4), 0) : (object)BitConverter.ToDouble(Bytes(8), 0);
-                case 0x24:
-                    return new Guid(Bytes(16));
                 case 0x6F:
-                    if (length == 4) return new DateTime(1900, 1, 1).AddDays(UShort()).AddMinutes(UShort());
                     int days = Int();
                     uint ticks = (uint)Int();
                     return new DateTime(1900, 1, 1).AddDays(days).AddTicks((long)Math.Round(ticks * (TimeSpan.TicksPerSecond / 300.0)));
@@ -526,7 +511,6 @@ namespace SqlServerStandIn
             if (type == typeof(bool)) return new TypeInfo { Type = 0x68, Length = 1 };
             if (type == typeof(DateTime)) return new TypeInfo { Type = 0x6F, Length = 8 };
             if (type == typeof(decimal)) return new TypeInfo { Type = 0x6A, Length = 17, Precision = 38, Scale = 4 };
-            if (type == typeof(double)) return new TypeInfo { Type = 0x6D, Length = 8 };
             return new TypeInfo { Type = 0xE7, Length = 8000 };
         }
 
@@ -543,8 +527,8 @@ namespace SqlServerStandIn
             bool isNull = value == null || value == DBNull.Value;
             switch (type.Type)
             {
-                case 0xE7: case 0xEF: case 0xA7: case 0xAF: case 0xA5: case 0xAD:
-                    byte[] bytes = isNull ? null : value as byte[] ?? (type.Type == 0xE7 || type.Type == 0xEF ? Encoding.Unicode : Encoding.GetEncoding(28591)).GetBytes(Convert.ToString(value));
+                case 0xE7: case 0xEF:
+                    byte[] bytes = isNull ? null : Encoding.Unicode.GetBytes(Convert.ToString(value));
                     if (type.Length == 0xFFFF)
                     {
                         if (bytes == null) { Long(-1); return; }
@@ -566,9 +550,6 @@ namespace SqlServerStandIn
                     break;
                 case 0x68:
                     Byte(1); Byte((byte)(Convert.ToBoolean(value) ? 1 : 0));
-                    break;
-                case 0x6D:
-                    Byte(8); Bytes(BitConverter.GetBytes(Convert.ToDouble(value)));
                     break;
                 case 0x6F:
                     DateTime date = Convert.ToDateTime(value);
