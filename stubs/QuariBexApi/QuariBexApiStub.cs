@@ -1,9 +1,9 @@
 // Stand-in for the QuariBex Website API server, which is not rebuilt here: a plain SOAP 1.1 / 1.2 endpoint at
 // /api/api.asmx on loopback (HTTPS with a self-signed certificate made at start, and plain HTTP on the next port).
 // It finds the operation by its SOAP action in the client's own APISoap contract, reads the request into its
-// request class and answers with its response class: the ...Result is AuthCodeNotValid where CompanyAuthCode is
-// not the code it was started with (where that Ret enum has that member), else OK; Created...Id members get a new
-// number. It keeps no business data.
+// request class and answers with its response class: the ...Result is OK, Created...Id members get a new number.
+// A wrong CompanyAuthCode gets AuthCodeNotValid or AuthCodeInvalid, whichever the Ret enum has, and no Created...Id.
+// It keeps no business data.
 using System;
 using System.IO;
 using System.Linq;
@@ -103,14 +103,16 @@ public static class QuariBexApiStub
         FieldInfo bodyField = responseType.GetField("Body");
         object responseBody = Activator.CreateInstance(bodyField.FieldType);
         bodyField.SetValue(response, responseBody);
-        foreach (FieldInfo field in bodyField.FieldType.GetFields())
+        FieldInfo[] fields = bodyField.FieldType.GetFields();
+        string refusal = companyAuthCode == authCode ? null : fields.Where(f => f.FieldType.IsEnum && f.Name.EndsWith("Result"))
+            .SelectMany(f => new[] { "AuthCodeNotValid", "AuthCodeInvalid" }.Where(name => Enum.IsDefined(f.FieldType, name))).FirstOrDefault();
+        foreach (FieldInfo field in fields)
         {
             if (field.FieldType.IsEnum && field.Name.EndsWith("Result"))
             {
-                bool authCodeValid = companyAuthCode == authCode || !Enum.IsDefined(field.FieldType, "AuthCodeNotValid");
-                field.SetValue(responseBody, Enum.Parse(field.FieldType, authCodeValid ? "OK" : "AuthCodeNotValid"));
+                field.SetValue(responseBody, Enum.Parse(field.FieldType, refusal ?? "OK"));
             }
-            else if (field.FieldType == typeof(int) && field.Name.StartsWith("Created", StringComparison.OrdinalIgnoreCase) && field.Name.EndsWith("Id"))
+            else if (refusal == null && field.FieldType == typeof(int) && field.Name.StartsWith("Created", StringComparison.OrdinalIgnoreCase) && field.Name.EndsWith("Id"))
             {
                 field.SetValue(responseBody, Interlocked.Increment(ref lastId));
             }
