@@ -339,7 +339,7 @@ namespace GenericFramework
 					}
 					if (ignoreException && !string.IsNullOrWhiteSpace(errorToIgnore.Message)) {
 						ignoreException = (ex.Message.IndexOf(errorToIgnore.Message, StringComparison.OrdinalIgnoreCase) >= 0);
-					} else {
+					} else if (string.IsNullOrWhiteSpace(errorToIgnore.StatusCode) || !(ex is SmtpException)) {
 						ignoreException = false;
 					}
 					if (ignoreException) {
@@ -542,7 +542,7 @@ namespace GenericFramework
 				EmailUtils.LocalizeEmail(plainTextMailBody, Culture);
 				this.ReplaceMailBody(this, htmlMailBody, plainTextMailBody);
 				this.ReplaceCompanyLogo(this, htmlMailBody);
-				EmailUtils.PushMailIntoQueue(EmailUtils.GetMailMessage(this.To, this.Subject, htmlMailBody.ToString(), plainTextMailBody.ToString(), EmailUtils.DefaultEmailFrom, this.Attachments, this.CC, this.BCC, this.LinkedResources), EmailUtils.SmtpHost, new int?(EmailUtils.SmtpPort), this.Sender, new bool?(EmailUtils.EnableSSL), null);
+				EmailUtils.PushMailIntoQueue(EmailUtils.GetMailMessage(this.To, this.Subject, htmlMailBody.ToString(), plainTextMailBody.ToString(), this.From, this.Attachments, this.CC, this.BCC, this.LinkedResources), EmailUtils.SmtpHost, new int?(EmailUtils.SmtpPort), this.Sender, new bool?(EmailUtils.EnableSSL), null);
 			} catch (Exception ex) {
 				string recipients = (to == null) ? "" : string.Join(", ", (from item in to
 																		   select item.Address).ToList<string>());

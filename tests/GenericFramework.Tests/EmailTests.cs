@@ -79,6 +79,7 @@ namespace GenericFramework.Tests
 
             var email = EmailUtils.CreateFromTemplate("welcome", "Welcome");
             email.CompanyId = 7;
+            email.From = new MailAddress("sales@quaribex.example");
             email.AddReplacements("NAME", "Ann");
             Attachment attachment = EmailUtils.CreateAttachment(pdf, "report.pdf");
             attachment.ContentId = "report"; // netDumbster under Mono fails on an attachment without a Content-ID
@@ -87,6 +88,7 @@ namespace GenericFramework.Tests
 
             string data = WaitForMail();
             Assert.Contains("Subject: [QB] Welcome", data);
+            Assert.Equal("sales@quaribex.example", server.ReceivedEmail[0].FromAddress.Address);
             Assert.Contains("text/plain", data);
             Assert.Contains("text/html", data);
             Assert.Contains("report.pdf", data);
@@ -108,6 +110,7 @@ namespace GenericFramework.Tests
             Assert.Contains("Subject: [QB] Report", data);
             Assert.Contains("Report ready", data);
             Assert.Contains("bob@quaribex.example", server.ReceivedEmail[0].ToAddresses.Select(a => a.ToString()).Single());
+            Assert.Equal("noreply@quaribex.example", server.ReceivedEmail[0].FromAddress.Address);
         }
 
         [Fact]
@@ -149,10 +152,12 @@ namespace GenericFramework.Tests
             }
         }
 
-        [Fact]
-        public void AnIgnoredSmtpErrorDropsTheMail()
+        [Theory]
+        [InlineData("GeneralFailure", "could not be sent")]
+        [InlineData("GeneralFailure", null)]
+        public void AnIgnoredSmtpErrorDropsTheMail(string statusCode, string message)
         {
-            Initialize(new List<SmtpError> { new SmtpError { StatusCode = "GeneralFailure", Message = "could not be sent" } });
+            Initialize(new List<SmtpError> { new SmtpError { StatusCode = statusCode, Message = message } });
             EmailUtils.CreateWithBody("dropped", "Dropped").Send(new MailAddress("dora@quaribex.example"));
             WaitForEmptyQueue();
         }
