@@ -5,7 +5,6 @@ using System.Text;
 using System.Xml;
 #endregion
 
-// ReSharper disable once CheckNamespace
 namespace GenericFramework
 {
     /// <summary>

@@ -8,7 +8,6 @@ using System.Web.Hosting;
 
 #endregion
 
-// ReSharper disable once CheckNamespace
 namespace GenericFramework
 {
     /// <summary>

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Web;
 #endregion
 
-// ReSharper disable once CheckNamespace
 namespace GenericFramework
 {
     /// <summary>
