@@ -1,4 +1,3 @@
-using GenericFramework;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -106,8 +105,8 @@ namespace GenericFramework
             EmailUtils.ParamsDelimiter = "$#$";
             EmailUtils.CompanyLogoReplaceKey = "{{COMPANYLOGO}}";
             EmailUtils.SenderPool = new FixedThreadPool(1);
-            EmailUtils.CreateFromTemplate = new EmailUtils.CreateDelegate(EmailUtils.CreateImplementation);
-            EmailUtils.CreateWithBody = new EmailUtils.CreateWithBodyDelegate(EmailUtils.CreateWithBodyImplementation);
+            EmailUtils.CreateFromTemplate = EmailUtils.CreateImplementation;
+            EmailUtils.CreateWithBody = EmailUtils.CreateWithBodyImplementation;
 		}
 
 		public static Attachment CreateAttachment(string attachmentPath, string attachmentName) {
@@ -115,11 +114,9 @@ namespace GenericFramework
 				throw new Exception("Attachment file does not exists on path:" + attachmentPath);
 			}
 			ContentType contentType = new ContentType();
-			string mediaType = "application/pdf";
-			contentType.MediaType = mediaType;
+			contentType.MediaType = "application/pdf";
 			contentType.Name = attachmentName;
-			Attachment result = new Attachment(attachmentPath, contentType);
-			return result;
+			return new Attachment(attachmentPath, contentType);
 		}
 
 		private static void CopyEmailAddresses(MailAddressCollection mailAddressCollection, List<MailAddress> eMailAddresses) {
@@ -172,14 +169,14 @@ namespace GenericFramework
 					SerializeableMailMessage serializedMailMessage;
 					if (EmailUtils.TryDeserializeEmail(fileInfo, notSentEmails, out serializedMailMessage)) {
 						try {
-							EmailUtils.PushMailIntoQueue(serializedMailMessage.GetMailMessage(), SmtpHost, new int?(SmtpPort), GetSender(), new bool?(EnableSSL), fileInfo.Name);
+							EmailUtils.PushMailIntoQueue(serializedMailMessage.GetMailMessage(), SmtpHost, SmtpPort, GetSender(), EnableSSL, fileInfo.Name);
 						} catch (Exception ex) {
 							notSentEmails.Add(new KeyValuePair<string, string>(fileInfo.FullName, ex.Message));
 						}
 					}
 				}
 			}
-			if (ignoredDeleteEmails.Any<string>()) {
+			if (ignoredDeleteEmails.Any()) {
 				LogUtils.Log("EmailUtils", "ProcessSerializedEmails, the following invalid or outdated emails have been deleted: " + string.Join(";", ignoredDeleteEmails), LogUtils.LogLevel.Error, LogUtils.LogTarget.File | LogUtils.LogTarget.Database, 100000);
 			}
 			EmailUtils.LogNotSentEmails(notSentEmails);
@@ -260,7 +257,7 @@ namespace GenericFramework
 						((Timer)self).Dispose();
 					}
 				});
-				timer.Change(EmailUtils.EmailResendPeriodInMiliseconds, -1L);
+				timer.Change(EmailUtils.EmailResendPeriodInMiliseconds, Timeout.Infinite);
 			} catch (Exception ex) {
 				LogUtils.Log("EmailUtils", "QueueEmailToResend TimerDelegate failed, message: " + ex.Message, LogUtils.LogLevel.Error, LogUtils.LogTarget.File | LogUtils.LogTarget.Database, 100000);
 			}
@@ -326,25 +323,22 @@ namespace GenericFramework
 			if (EmailUtils._smtpErrorsToIgnore == null) {
 				return ignoreException;
 			}
-			using (List<SmtpError>.Enumerator enumerator = EmailUtils._smtpErrorsToIgnore.GetEnumerator()) {
-				while (enumerator.MoveNext()) {
-					SmtpError errorToIgnore = enumerator.Current;
-					if (!string.IsNullOrWhiteSpace(errorToIgnore.StatusCode) && ex is SmtpException) {
-						SmtpStatusCode smtpStatusCode;
-						if (Enum.TryParse<SmtpStatusCode>(errorToIgnore.StatusCode, true, out smtpStatusCode)) {
-							ignoreException = (ex as SmtpException).StatusCode == smtpStatusCode;
-						}
-					} else {
-						ignoreException = true;
+			foreach (SmtpError errorToIgnore in EmailUtils._smtpErrorsToIgnore) {
+				if (!string.IsNullOrWhiteSpace(errorToIgnore.StatusCode) && ex is SmtpException) {
+					SmtpStatusCode smtpStatusCode;
+					if (Enum.TryParse<SmtpStatusCode>(errorToIgnore.StatusCode, true, out smtpStatusCode)) {
+						ignoreException = (ex as SmtpException).StatusCode == smtpStatusCode;
 					}
-					if (ignoreException && !string.IsNullOrWhiteSpace(errorToIgnore.Message)) {
-						ignoreException = (ex.Message.IndexOf(errorToIgnore.Message, StringComparison.OrdinalIgnoreCase) >= 0);
-					} else if (string.IsNullOrWhiteSpace(errorToIgnore.StatusCode) || !(ex is SmtpException)) {
-						ignoreException = false;
-					}
-					if (ignoreException) {
-						break;
-					}
+				} else {
+					ignoreException = true;
+				}
+				if (ignoreException && !string.IsNullOrWhiteSpace(errorToIgnore.Message)) {
+					ignoreException = (ex.Message.IndexOf(errorToIgnore.Message, StringComparison.OrdinalIgnoreCase) >= 0);
+				} else if (string.IsNullOrWhiteSpace(errorToIgnore.StatusCode) || !(ex is SmtpException)) {
+					ignoreException = false;
+				}
+				if (ignoreException) {
+					break;
 				}
 			}
 			return ignoreException;
@@ -439,9 +433,9 @@ namespace GenericFramework
 		}
 
         public static void LocalizeEmail(StringBuilder emailBody, CultureInfo culture) {
-			int firstOccurance = OtherExtension.IndexOf(emailBody, EmailUtils.LocalizationDelimiter, 0, false);
+			int firstOccurance = emailBody.IndexOf(EmailUtils.LocalizationDelimiter, 0, false);
 			while (firstOccurance > -1) {
-				int second = OtherExtension.IndexOf(emailBody, EmailUtils.LocalizationDelimiter, firstOccurance + EmailUtils.LocalizationDelimiter.Length, false);
+				int second = emailBody.IndexOf(EmailUtils.LocalizationDelimiter, firstOccurance + EmailUtils.LocalizationDelimiter.Length, false);
 				if (second <= 0) {
 					break;
 				}
@@ -459,7 +453,7 @@ namespace GenericFramework
 					}
 				}
 				emailBody.Replace(EmailUtils.LocalizationDelimiter + textToLocalize + EmailUtils.LocalizationDelimiter, EmailUtils.GetLocalizedText(culture, keyOrPlainText, formatParams.ToArray()));
-				firstOccurance = OtherExtension.IndexOf(emailBody, EmailUtils.LocalizationDelimiter, 0, false);
+				firstOccurance = emailBody.IndexOf(EmailUtils.LocalizationDelimiter, 0, false);
 			}
 		}
 
@@ -529,7 +523,7 @@ namespace GenericFramework
 			if (!EmailUtils.IsEmailSendingEnabled) {
 				return;
 			}
-			this.To = ((to != null && to.Length != 0) ? to.ToList<MailAddress>() : new List<MailAddress>());
+			this.To = ((to != null && to.Length != 0) ? to.ToList() : new List<MailAddress>());
 			try {
 				StringBuilder htmlMailBody = new StringBuilder();
 				StringBuilder plainTextMailBody = new StringBuilder();
@@ -542,10 +536,10 @@ namespace GenericFramework
 				EmailUtils.LocalizeEmail(plainTextMailBody, Culture);
 				this.ReplaceMailBody(this, htmlMailBody, plainTextMailBody);
 				this.ReplaceCompanyLogo(this, htmlMailBody);
-				EmailUtils.PushMailIntoQueue(EmailUtils.GetMailMessage(this.To, this.Subject, htmlMailBody.ToString(), plainTextMailBody.ToString(), this.From, this.Attachments, this.CC, this.BCC, this.LinkedResources), EmailUtils.SmtpHost, new int?(EmailUtils.SmtpPort), this.Sender, new bool?(EmailUtils.EnableSSL), null);
+				EmailUtils.PushMailIntoQueue(EmailUtils.GetMailMessage(this.To, this.Subject, htmlMailBody.ToString(), plainTextMailBody.ToString(), this.From, this.Attachments, this.CC, this.BCC, this.LinkedResources), EmailUtils.SmtpHost, EmailUtils.SmtpPort, this.Sender, EmailUtils.EnableSSL, null);
 			} catch (Exception ex) {
 				string recipients = (to == null) ? "" : string.Join(", ", (from item in to
-																		   select item.Address).ToList<string>());
+																		   select item.Address).ToList());
 				LogUtils.Log("EmailUtils", string.Format("Send failed, templateId: {0}, mailTo: {1}, exception message: {2}", this.TemplateId, recipients, ex.StackTrace), LogUtils.LogLevel.Error, LogUtils.LogTarget.File | LogUtils.LogTarget.Database, 100000);
 			}
 		}
@@ -567,7 +561,7 @@ namespace GenericFramework
 		}
 
 		private static void LogNotSentEmails(List<KeyValuePair<string, string>> notSentEmails) {
-			if (!notSentEmails.Any<KeyValuePair<string, string>>()) {
+			if (!notSentEmails.Any()) {
 				return;
 			}
 			StringBuilder sb = new StringBuilder();
@@ -588,14 +582,14 @@ namespace GenericFramework
 			}
 			DateTime? fileNameDate = null;
 			if (fileName.Length != 36) {
-				string mmmtest = fileName.Substring(37, fileName.Length - 37);
+				string firstSentDateText = fileName.Substring(37, fileName.Length - 37);
 				string format = "yyyy_MM_dd_hh_mm";
 				DateTime dateTimeTemp;
-				if (!DateTime.TryParseExact(mmmtest, format, CultureInfo.InvariantCulture, DateTimeStyles.None, out dateTimeTemp)) {
+				if (!DateTime.TryParseExact(firstSentDateText, format, CultureInfo.InvariantCulture, DateTimeStyles.None, out dateTimeTemp)) {
 					LogUtils.Log("EmailUtils", "Initialize, failed to parse firstsentdate from fileName: " + fileName, LogUtils.LogLevel.Error, LogUtils.LogTarget.File | LogUtils.LogTarget.Database, 100000);
 					return false;
 				}
-				fileNameDate = new DateTime?(dateTimeTemp);
+				fileNameDate = dateTimeTemp;
 			}
 			if (fileNameDate != null && fileNameDate.Value.AddDays(2.0) < DateTime.Now) {
 				return false;

@@ -449,10 +449,10 @@ namespace GenericFramework.DAL
 
             if (source != null)
             {
-                foreach (var supplierName in source)
+                foreach (var item in source)
                 {
                     var row = dataTable.NewRow();
-                    row[column] = supplierName;
+                    row[column] = item;
                     dataTable.Rows.Add(row);
                 }
             }
