@@ -2,7 +2,7 @@
 // examples. It answers PRELOGIN (no encryption), accepts any LOGIN7, runs RPC calls to the stored procedures it
 // holds (parameters in and out, table-valued parameters, the return status, result sets), handles the
 // transaction-manager requests (begin, commit, rollback) that SQL.GetTransactionScope() sends, and answers an
-// unknown procedure with error 2812. It holds dbo.InsertLog as 001_codes/src/DAL/InsertLog.sql describes: it keeps
+// unknown procedure with error 2812. It holds dbo.InsertLog as GenericFramework/src/DAL/InsertLog.sql describes: it keeps
 // and numbers the rows, returns @logId and drops the rows of a rolled-back transaction. A test may add procedures.
 // Start by hand: mono SqlServer.exe [port]   (default 14330)
 using System;
