@@ -123,13 +123,14 @@ namespace GenericFramework.Tests
         [Fact]
         public void TypedProceduresPassParametersAndGetOutputsReturnStatusAndResults()
         {
-            var save = new SaveOrder(new[] { 7, 8, 9 }) { Customer = "ACME", Amount = 12.5m };
+            var save = new SaveOrder(new[] { 7, 8, 9 }) { Customer = "ACME", Amount = 12.5m, LogPrefix = "Shop" };
             Assert.Equal(5, save.Execute());
             Assert.Equal(5, save.Result);
             Assert.Equal(44, save.OrderId);
             Assert.Equal(Grade.Gold, save.Grade);
             Assert.Null(save.Note);
             Assert.Equal(new object[] { 1, "ACME", 12.5m, 3, new DateTime(2026, 12, 10, 8, 30, 0), true, 5000, "9=90" }, orders.Single());
+            Assert.Equal("Shop - DB Error Result - SaveOrder", server.Log.Single().Title);
 
             var count = new CountOrders();
             Assert.Equal(0, count.Execute());

@@ -422,7 +422,7 @@ namespace GenericFramework.DAL
                 if (doLogging)
                 {
                     StringBuilder log = CreateInvalidErrorCodeOrToLongRunningTimeLog(runningTime);
-                    LogUtils.Log(LogPrefix ?? (Result == OK && isTooSlow ? "Slow SP - " : "DB Error Result - ") + GetType().Name, log.ToString(), Result == OK && isTooSlow ? LogUtils.LogLevel.Warning : LogUtils.LogLevel.Error, LogUtils.LogTarget.File | LogUtils.LogTarget.Database, 100000);
+                    LogUtils.Log((string.IsNullOrWhiteSpace(LogPrefix) ? "" : LogPrefix + " - ") + (Result == OK && isTooSlow ? "Slow SP - " : "DB Error Result - ") + GetType().Name, log.ToString(), Result == OK && isTooSlow ? LogUtils.LogLevel.Warning : LogUtils.LogLevel.Error, LogUtils.LogTarget.File | LogUtils.LogTarget.Database, 100000);
                 }
             }
         }
