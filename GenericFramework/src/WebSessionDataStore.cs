@@ -1,6 +1,7 @@
 #region Using
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 #endregion
@@ -120,9 +121,10 @@ namespace GenericFramework
         /// </summary>
         public static void ClearExpiredSessions()
         {
-            foreach (var s in SessionExpirationBySessionId.Where(t => t.Value < DateTime.UtcNow).Select(t => t.Key).ToList())
+            foreach (var s in SessionExpirationBySessionId.Where(t => t.Value < DateTime.UtcNow).ToList())
             {
-                ClearSession(s);
+                if (((ICollection<KeyValuePair<string, DateTime>>)SessionExpirationBySessionId).Remove(s))
+                    ClearSession(s.Key);
             }
         }
     }
