@@ -73,8 +73,8 @@ namespace GenericFramework.WebJobs
                 case WebJobRepeatInterval.Month:
                     var date = DateTime.Today;
                     numberOfDays = DateTime.DaysInMonth(date.Year, date.Month);
-                    if (offset.TotalDays > numberOfDays)
-                        throw new ArgumentException("Offset cannot be longer than number of days in month");
+                    if (offset.TotalDays >= numberOfDays)
+                        throw new ArgumentException("Offset cannot be longer or equal than number of days in month");
                     break;
                 default:
                     throw new NotImplementedException();
