@@ -212,6 +212,7 @@ namespace GenericFramework
 			try {
 				EmailUtils.SMTPSendEmail(message, smtpHost, smtpPort, sender, enableSSL);
 				EmailUtils.TryDeleteSerializedEmail(fileName);
+				message.Attachments.Dispose();
 			} catch (Exception ex) {
 				if (message == null) {
 					LogUtils.Log("EmailUtils", "EmailSendCallback MailMessage is null, exception message: " + ex.Message, LogUtils.LogLevel.Error, LogUtils.LogTarget.File | LogUtils.LogTarget.Database, 100000);
@@ -220,9 +221,11 @@ namespace GenericFramework
 				if (EmailUtils.CanIgnoreSendException(ex)) {
 					LogUtils.Log("EmailUtils", "EmailSendCallback ignoring send exception, message: " + ex.Message, LogUtils.LogLevel.Email, LogUtils.LogTarget.File | LogUtils.LogTarget.Database, 100000);
 					EmailUtils.TryDeleteSerializedEmail(fileName);
+					message.Attachments.Dispose();
 				} else if (EmailUtils.ValidateEmailFileName(userWorkItem.Id)) {
 					EmailUtils.QueueEmailToResend(userWorkItem);
 				} else if (EmailUtils.TryDeleteSerializedEmail(fileName)) {
+					message.Attachments.Dispose();
 					LogUtils.Log("EmailUtils", "EmailSendCallback, the following invalid or outdated email have been deleted: " + fileName, LogUtils.LogLevel.Error, LogUtils.LogTarget.File | LogUtils.LogTarget.Database, 100000);
 				}
 				string messageToLog = EmailUtils.GetBuiltLogMessage(ex, fileName, message, enableSSL);
@@ -267,7 +270,7 @@ namespace GenericFramework
 			fileName = "";
 			BinaryFormatter binaryFormatter = new BinaryFormatter();
 			try {
-				fileName = Guid.NewGuid().ToString() + "_" + DateTime.Now.ToString("yyyy_MM_dd_hh_mm");
+				fileName = Guid.NewGuid().ToString() + "_" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm", CultureInfo.InvariantCulture);
 				using (FileStream fileStream = new FileStream(EmailUtils.EmailSerializationPath + fileName, FileMode.Create)) {
 					binaryFormatter.Serialize(fileStream, new SerializeableMailMessage(message) {
 						SmtpHost = (smtpHost ?? EmailUtils.SmtpHost),
@@ -583,7 +586,7 @@ namespace GenericFramework
 			DateTime? fileNameDate = null;
 			if (fileName.Length != 36) {
 				string firstSentDateText = fileName.Substring(37, fileName.Length - 37);
-				string format = "yyyy_MM_dd_hh_mm";
+				string format = "yyyy_MM_dd_HH_mm";
 				DateTime dateTimeTemp;
 				if (!DateTime.TryParseExact(firstSentDateText, format, CultureInfo.InvariantCulture, DateTimeStyles.None, out dateTimeTemp)) {
 					LogUtils.Log("EmailUtils", "Initialize, failed to parse firstsentdate from fileName: " + fileName, LogUtils.LogLevel.Error, LogUtils.LogTarget.File | LogUtils.LogTarget.Database, 100000);

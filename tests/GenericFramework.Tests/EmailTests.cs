@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -97,6 +98,8 @@ namespace GenericFramework.Tests
             Assert.Contains("cid:", data);
             Assert.Contains("X-Errors-To: bounce@quaribex.example", data);
             WaitForEmptyQueue();
+            for (int i = 0; i < 50 && attachment.ContentStream.CanRead; i++) Thread.Sleep(100);
+            Assert.False(attachment.ContentStream.CanRead, "the attachment's file is still open");
         }
 
         [Fact]
@@ -117,7 +120,10 @@ namespace GenericFramework.Tests
         public void AMailThatCannotBeSentStaysStoredAndGoesOutAtTheNextInitialize()
         {
             Initialize();
-            EmailUtils.CreateWithBody("queued", "Queued").Send(new MailAddress("carl@quaribex.example"));
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("ar-SA"); // a culture whose calendar is not Gregorian
+            try { EmailUtils.CreateWithBody("queued", "Queued").Send(new MailAddress("carl@quaribex.example")); }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
             Thread.Sleep(1500);
             Assert.Single(Directory.GetFiles(queue));
 
