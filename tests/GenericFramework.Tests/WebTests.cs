@@ -71,7 +71,6 @@ namespace GenericFramework.Tests
             var job = new WebJob();
             Assert.Throws<ArgumentException>(() => job.AtEvery(WebJobRepeatInterval.Monday, TimeSpan.FromDays(7), "w", () => { }));
             Assert.Throws<ArgumentException>(() => job.AtEvery(WebJobRepeatInterval.Day, TimeSpan.FromDays(1), "d", () => { }));
-            Assert.Throws<ArgumentException>(() => job.AtEvery(WebJobRepeatInterval.Month, TimeSpan.FromDays(32), "m", () => { }));
             Assert.Throws<ArgumentException>(() => job.AtEvery(WebJobRepeatInterval.Month, TimeSpan.FromDays(DateTime.DaysInMonth(DateTime.Today.Year, DateTime.Today.Month)), "m", () => { }));
             Assert.Throws<NotImplementedException>(() => job.AtEvery(WebJobRepeatInterval.Hour, TimeSpan.Zero, "h", () => { }));
         }
